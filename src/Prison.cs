@@ -73,9 +73,10 @@ namespace MineNor
             // LoE, LoS1..3, Acsystem, nightScore and nightPower are static, so every field a night
             // depends on is reset here before the options are applied.
             LoE = 1;
-            // EndAi is still 0 here, so this always resets nightScore to 0; the difficulty does
-            // not add to the score.
-            nightScore = EndAi * 100;
+            LoS1 = 0;
+            LoS2 = 0;
+            LoS3 = 0;
+            Acsystem = false;
 
             var labels = Owner.Controls.OfType<Label>();
 
@@ -87,6 +88,7 @@ namespace MineNor
                     EndAi = int.Parse(l.Text);
                 }
             }
+            nightScore = EndAi * 100;
             var checkboxes = Owner.Controls.OfType<CheckBox>();
 
             foreach (CheckBox ch in checkboxes)
@@ -441,9 +443,8 @@ namespace MineNor
                     Random r = new Random();
                     int mov1 = r.Next(1, 10);
 
-                    // 1-5 set LoE to 11, but a 5 also matches the next test, so only 1-4 leave the
-                    // threat at the window.
-                    if (mov1 >= 1 && mov1 <= 5)
+                    // 1-4 bring the threat to the window.
+                    if (mov1 >= 1 && mov1 <= 4)
                     {
                         LoE = 11;
                         picWindow.Image = MineNor.Properties.Resources.pixil_frame_0__47_;
