@@ -70,13 +70,14 @@ namespace MineNor
            // as 100%.
            nightPower = 100000;
           EndAi = 0;
-            // LoE, LoS1..3, Acsystem, nightScore and nightPower are static, so every field a night
-            // depends on is reset here before the options are applied.
+            // LoE, LoS1..3, Acsystem, ScanReady, nightScore and nightPower are static, so every
+            // field a night depends on is reset here before the options are applied.
             LoE = 1;
             LoS1 = 0;
             LoS2 = 0;
             LoS3 = 0;
             Acsystem = false;
+            ScanReady = true;
 
             var labels = Owner.Controls.OfType<Label>();
 

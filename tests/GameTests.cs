@@ -14,8 +14,7 @@ namespace MineNor.Tests
     /// <summary>
     /// Each test walks the game's own forms as a player does, starting from the main window.
     /// Timers are not left to run: their tick handlers are called the way the timer would.
-    /// Prison keeps its state in statics, so the tests run one at a time. A new night does not
-    /// reset Prison.ScanReady, so every test that scans ends with the scan timer's tick.
+    /// Prison keeps its state in statics, so the tests run one at a time.
     /// </summary>
     public class GameTests : IDisposable
     {
@@ -616,7 +615,27 @@ namespace MineNor.Tests
             Fire(prison, "tmrScan_Tick");
             Click(camera, "btnScan");
             Assert.Equal(Color.Coral, Find<Button>(camera, "btnCam2").BackColor);
-            Fire(prison, "tmrScan_Tick");
+        }
+
+        [Fact]
+        public void ScanWorksInTheNightAfterOneEndedBeforeTheScanTimer()
+        {
+            Prison first = StartNight(0, "chkCold");
+            Form main = first.Owner.Owner;
+            Click(first, "btnTempature");
+            Click(OpenCamera(first), "btnScan");
+            while (!Lost())
+            {
+                Fire(first, "tmrHeat_Tick");
+            }
+            Fire(first, "tmrEnd_Tick");
+
+            Click(main, "btnPlay");
+            Prison second = Start(Opened<Punishment>());
+            Camera camera = OpenCamera(second);
+            Click(camera, "btnScan");
+
+            Assert.Equal(Color.Coral, Find<Button>(camera, "btnCam2").BackColor);
         }
 
         [Theory]
@@ -639,7 +658,6 @@ namespace MineNor.Tests
             Prison.LoE = threat;
 
             Click(camera, "btnScan");
-            Fire(prison, "tmrScan_Tick");
 
             Assert.Equal(Color.Coral, camera.Controls.Find(place, true).Single().BackColor);
         }
