@@ -376,6 +376,7 @@ namespace MineNor
 
         private void tmrColor_Tick(object sender, EventArgs e)
         {
+            tmrColor.Stop();
             this.btnCam1.BackColor = Color.White;
             this.btnCam2.BackColor = Color.White;
             this.btnCam3.BackColor = Color.White;

@@ -608,6 +608,7 @@ namespace MineNor.Tests
             Assert.True(prison.tmrScan.Enabled);
             Fire(camera, "tmrColor_Tick");
             Assert.Equal(Color.White, Find<Button>(camera, "btnCam2").BackColor);
+            Assert.False(TimerOf(camera, "tmrColor").Enabled);
 
             Click(camera, "btnScan");
             Assert.Equal(Color.White, Find<Button>(camera, "btnCam2").BackColor);
