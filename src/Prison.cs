@@ -580,14 +580,16 @@ namespace MineNor
             {
                 WindowHealth--;
             }
-            // Health stays 0 after that, so the check repeats on every further click until the
-            // next arrival sets it back to 10.
-            if (WindowHealth == 0)
+            // Health stays 0 until the next arrival sets it back to 10; clicks while the threat is
+            // elsewhere move nothing.
+            if (LoE == 11 && WindowHealth == 0)
             {
                 Random r = new Random();
                 int fin = r.Next(1, 4);
                 LoE = fin;
                 picWindow.Image = MineNor.Properties.Resources.pixil_frame_0__42_;
+                // Cleared in time, so the broken window no longer ends the night.
+                tmrWinEnd.Stop();
             }
         }
         public static bool Acsystem = false;

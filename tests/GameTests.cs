@@ -347,11 +347,13 @@ namespace MineNor.Tests
             Assert.True(Lost());
         }
 
+        // Cleared after the window broke, in the 3 s left; later clicks move the threat no more.
         [Fact]
         public void TenClicksDriveTheMainThreatOffTheWindow()
         {
             Prison prison = StartNight(20);
             Prison.LoE = 11;
+            Fire(prison, "tmrWinBreak_Tick");
 
             for (int i = 0; i < 9; i++)
             {
@@ -361,8 +363,13 @@ namespace MineNor.Tests
             Fire(prison, "picWindow_Click");
 
             Assert.InRange(Prison.LoE, 1, 3);
+            Assert.False(TimerOf(prison, "tmrWinEnd").Enabled);
             Fire(prison, "tmrWinBreak_Tick");
             Assert.False(TimerOf(prison, "tmrWinEnd").Enabled);
+
+            Prison.LoE = 9;
+            Fire(prison, "picWindow_Click");
+            Assert.Equal(9, Prison.LoE);
         }
 
         [Fact]
