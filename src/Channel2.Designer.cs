@@ -152,6 +152,7 @@ namespace MineNor
             else
             {
                 this.picSpirit2.Visible = false;
+                tmr2Leave.Stop();
             }
             if (Prison.LoS3 == 1)
             {

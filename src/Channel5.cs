@@ -52,6 +52,7 @@ namespace MineNor
             else
             {
                 picSpirit2.Visible = false;
+                tmr2Leave.Stop();
             }
         }
 

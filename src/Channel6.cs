@@ -55,6 +55,7 @@ namespace MineNor
             else
             {
                 picSpirit2.Visible = false;
+                tmr2Leave.Stop();
             }
             if (Prison.LoS3 == 4)
             {
