@@ -38,20 +38,20 @@ namespace MineNor
             this.chkSlow = new System.Windows.Forms.CheckBox();
             this.chkAggro = new System.Windows.Forms.CheckBox();
             this.btnBack = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
+            this.btnStart = new System.Windows.Forms.Button();
+            this.btnMisfortune = new System.Windows.Forms.Button();
             this.label1 = new System.Windows.Forms.Label();
-            this.button3 = new System.Windows.Forms.Button();
-            this.button4 = new System.Windows.Forms.Button();
-            this.button5 = new System.Windows.Forms.Button();
-            this.button6 = new System.Windows.Forms.Button();
+            this.btnLongHaul = new System.Windows.Forms.Button();
+            this.btnAngerIssues = new System.Windows.Forms.Button();
+            this.btnGhostStories = new System.Windows.Forms.Button();
+            this.btnSpirited2 = new System.Windows.Forms.Button();
             this.btnFirst = new System.Windows.Forms.Button();
-            this.button8 = new System.Windows.Forms.Button();
-            this.button9 = new System.Windows.Forms.Button();
+            this.btnSpirited = new System.Windows.Forms.Button();
+            this.btnFrozenOver = new System.Windows.Forms.Button();
             this.chkHaunt3 = new System.Windows.Forms.CheckBox();
-            this.button7 = new System.Windows.Forms.Button();
+            this.btnSpirited3 = new System.Windows.Forms.Button();
             this.chkTor = new System.Windows.Forms.CheckBox();
-            this.button10 = new System.Windows.Forms.Button();
+            this.btnIcyStare = new System.Windows.Forms.Button();
             this.picEnd = new System.Windows.Forms.PictureBox();
             ((System.ComponentModel.ISupportInitialize)(this.picEnd)).BeginInit();
             this.SuspendLayout();
@@ -103,7 +103,7 @@ namespace MineNor
             this.chkExtend.TabIndex = 4;
             this.chkExtend.Text = "Extended pain";
             this.chkExtend.UseVisualStyleBackColor = false;
-            this.chkExtend.CheckedChanged += new System.EventHandler(this.chkExtend_CheckedChanged);
+            this.chkExtend.CheckedChanged += new System.EventHandler(this.chkModifier_CheckedChanged);
             // 
             // chkHaunt
             // 
@@ -116,7 +116,7 @@ namespace MineNor
             this.chkHaunt.TabIndex = 5;
             this.chkHaunt.Text = "Haunting";
             this.chkHaunt.UseVisualStyleBackColor = false;
-            this.chkHaunt.CheckedChanged += new System.EventHandler(this.chkExtend_CheckedChanged);
+            this.chkHaunt.CheckedChanged += new System.EventHandler(this.chkModifier_CheckedChanged);
             // 
             // chkCold
             // 
@@ -129,7 +129,7 @@ namespace MineNor
             this.chkCold.TabIndex = 6;
             this.chkCold.Text = "Cold blooded";
             this.chkCold.UseVisualStyleBackColor = false;
-            this.chkCold.CheckedChanged += new System.EventHandler(this.chkExtend_CheckedChanged);
+            this.chkCold.CheckedChanged += new System.EventHandler(this.chkModifier_CheckedChanged);
             // 
             // chkHaunt2
             // 
@@ -142,7 +142,7 @@ namespace MineNor
             this.chkHaunt2.TabIndex = 7;
             this.chkHaunt2.Text = "Haunting 2";
             this.chkHaunt2.UseVisualStyleBackColor = false;
-            this.chkHaunt2.CheckedChanged += new System.EventHandler(this.chkExtend_CheckedChanged);
+            this.chkHaunt2.CheckedChanged += new System.EventHandler(this.chkModifier_CheckedChanged);
             // 
             // chkSlow
             // 
@@ -155,7 +155,7 @@ namespace MineNor
             this.chkSlow.TabIndex = 8;
             this.chkSlow.Text = "Slow scan";
             this.chkSlow.UseVisualStyleBackColor = false;
-            this.chkSlow.CheckedChanged += new System.EventHandler(this.chkExtend_CheckedChanged);
+            this.chkSlow.CheckedChanged += new System.EventHandler(this.chkModifier_CheckedChanged);
             // 
             // chkAggro
             // 
@@ -168,7 +168,7 @@ namespace MineNor
             this.chkAggro.TabIndex = 9;
             this.chkAggro.Text = "Aggressive";
             this.chkAggro.UseVisualStyleBackColor = false;
-            this.chkAggro.CheckedChanged += new System.EventHandler(this.chkExtend_CheckedChanged);
+            this.chkAggro.CheckedChanged += new System.EventHandler(this.chkModifier_CheckedChanged);
             // 
             // btnBack
             // 
@@ -182,30 +182,30 @@ namespace MineNor
             this.btnBack.UseVisualStyleBackColor = false;
             this.btnBack.Click += new System.EventHandler(this.btnBack_Click);
             // 
-            // button1
+            // btnStart
             // 
-            this.button1.BackColor = System.Drawing.SystemColors.ControlText;
-            this.button1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
-            this.button1.ForeColor = System.Drawing.Color.Plum;
-            this.button1.Location = new System.Drawing.Point(311, 339);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(155, 42);
-            this.button1.TabIndex = 11;
-            this.button1.Text = "Start The Nightmare";
-            this.button1.UseVisualStyleBackColor = false;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnStart.BackColor = System.Drawing.SystemColors.ControlText;
+            this.btnStart.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
+            this.btnStart.ForeColor = System.Drawing.Color.Plum;
+            this.btnStart.Location = new System.Drawing.Point(311, 339);
+            this.btnStart.Name = "btnStart";
+            this.btnStart.Size = new System.Drawing.Size(155, 42);
+            this.btnStart.TabIndex = 11;
+            this.btnStart.Text = "Start The Nightmare";
+            this.btnStart.UseVisualStyleBackColor = false;
+            this.btnStart.Click += new System.EventHandler(this.btnStart_Click);
             // 
-            // button2
+            // btnMisfortune
             // 
-            this.button2.BackColor = System.Drawing.SystemColors.ControlText;
-            this.button2.ForeColor = System.Drawing.Color.Cyan;
-            this.button2.Location = new System.Drawing.Point(697, 364);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(91, 32);
-            this.button2.TabIndex = 12;
-            this.button2.Text = "Misfortune";
-            this.button2.UseVisualStyleBackColor = false;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btnMisfortune.BackColor = System.Drawing.SystemColors.ControlText;
+            this.btnMisfortune.ForeColor = System.Drawing.Color.Cyan;
+            this.btnMisfortune.Location = new System.Drawing.Point(697, 364);
+            this.btnMisfortune.Name = "btnMisfortune";
+            this.btnMisfortune.Size = new System.Drawing.Size(91, 32);
+            this.btnMisfortune.TabIndex = 12;
+            this.btnMisfortune.Text = "Misfortune";
+            this.btnMisfortune.UseVisualStyleBackColor = false;
+            this.btnMisfortune.Click += new System.EventHandler(this.btnMisfortune_Click);
             // 
             // label1
             // 
@@ -217,53 +217,53 @@ namespace MineNor
             this.label1.TabIndex = 13;
             this.label1.Text = "Challenges";
             // 
-            // button3
+            // btnLongHaul
             // 
-            this.button3.BackColor = System.Drawing.SystemColors.ControlText;
-            this.button3.ForeColor = System.Drawing.Color.Cyan;
-            this.button3.Location = new System.Drawing.Point(697, 288);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(91, 32);
-            this.button3.TabIndex = 14;
-            this.button3.Text = "Long Haul";
-            this.button3.UseVisualStyleBackColor = false;
-            this.button3.Click += new System.EventHandler(this.button3_Click);
+            this.btnLongHaul.BackColor = System.Drawing.SystemColors.ControlText;
+            this.btnLongHaul.ForeColor = System.Drawing.Color.Cyan;
+            this.btnLongHaul.Location = new System.Drawing.Point(697, 288);
+            this.btnLongHaul.Name = "btnLongHaul";
+            this.btnLongHaul.Size = new System.Drawing.Size(91, 32);
+            this.btnLongHaul.TabIndex = 14;
+            this.btnLongHaul.Text = "Long Haul";
+            this.btnLongHaul.UseVisualStyleBackColor = false;
+            this.btnLongHaul.Click += new System.EventHandler(this.btnLongHaul_Click);
             // 
-            // button4
+            // btnAngerIssues
             // 
-            this.button4.BackColor = System.Drawing.SystemColors.ControlText;
-            this.button4.ForeColor = System.Drawing.Color.Cyan;
-            this.button4.Location = new System.Drawing.Point(697, 172);
-            this.button4.Name = "button4";
-            this.button4.Size = new System.Drawing.Size(91, 32);
-            this.button4.TabIndex = 15;
-            this.button4.Text = "Anger issues";
-            this.button4.UseVisualStyleBackColor = false;
-            this.button4.Click += new System.EventHandler(this.button4_Click);
+            this.btnAngerIssues.BackColor = System.Drawing.SystemColors.ControlText;
+            this.btnAngerIssues.ForeColor = System.Drawing.Color.Cyan;
+            this.btnAngerIssues.Location = new System.Drawing.Point(697, 172);
+            this.btnAngerIssues.Name = "btnAngerIssues";
+            this.btnAngerIssues.Size = new System.Drawing.Size(91, 32);
+            this.btnAngerIssues.TabIndex = 15;
+            this.btnAngerIssues.Text = "Anger issues";
+            this.btnAngerIssues.UseVisualStyleBackColor = false;
+            this.btnAngerIssues.Click += new System.EventHandler(this.btnAngerIssues_Click);
             // 
-            // button5
+            // btnGhostStories
             // 
-            this.button5.BackColor = System.Drawing.SystemColors.ControlText;
-            this.button5.ForeColor = System.Drawing.Color.Cyan;
-            this.button5.Location = new System.Drawing.Point(697, 248);
-            this.button5.Name = "button5";
-            this.button5.Size = new System.Drawing.Size(91, 32);
-            this.button5.TabIndex = 16;
-            this.button5.Text = "Ghost stories";
-            this.button5.UseVisualStyleBackColor = false;
-            this.button5.Click += new System.EventHandler(this.button5_Click);
+            this.btnGhostStories.BackColor = System.Drawing.SystemColors.ControlText;
+            this.btnGhostStories.ForeColor = System.Drawing.Color.Cyan;
+            this.btnGhostStories.Location = new System.Drawing.Point(697, 248);
+            this.btnGhostStories.Name = "btnGhostStories";
+            this.btnGhostStories.Size = new System.Drawing.Size(91, 32);
+            this.btnGhostStories.TabIndex = 16;
+            this.btnGhostStories.Text = "Ghost stories";
+            this.btnGhostStories.UseVisualStyleBackColor = false;
+            this.btnGhostStories.Click += new System.EventHandler(this.btnGhostStories_Click);
             // 
-            // button6
+            // btnSpirited2
             // 
-            this.button6.BackColor = System.Drawing.SystemColors.ControlText;
-            this.button6.ForeColor = System.Drawing.Color.Cyan;
-            this.button6.Location = new System.Drawing.Point(697, 135);
-            this.button6.Name = "button6";
-            this.button6.Size = new System.Drawing.Size(91, 32);
-            this.button6.TabIndex = 17;
-            this.button6.Text = "Spirited 2";
-            this.button6.UseVisualStyleBackColor = false;
-            this.button6.Click += new System.EventHandler(this.button6_Click);
+            this.btnSpirited2.BackColor = System.Drawing.SystemColors.ControlText;
+            this.btnSpirited2.ForeColor = System.Drawing.Color.Cyan;
+            this.btnSpirited2.Location = new System.Drawing.Point(697, 135);
+            this.btnSpirited2.Name = "btnSpirited2";
+            this.btnSpirited2.Size = new System.Drawing.Size(91, 32);
+            this.btnSpirited2.TabIndex = 17;
+            this.btnSpirited2.Text = "Spirited 2";
+            this.btnSpirited2.UseVisualStyleBackColor = false;
+            this.btnSpirited2.Click += new System.EventHandler(this.btnSpirited2_Click);
             // 
             // btnFirst
             // 
@@ -277,29 +277,29 @@ namespace MineNor
             this.btnFirst.UseVisualStyleBackColor = false;
             this.btnFirst.Click += new System.EventHandler(this.btnFirst_Click);
             // 
-            // button8
+            // btnSpirited
             // 
-            this.button8.BackColor = System.Drawing.SystemColors.ControlText;
-            this.button8.ForeColor = System.Drawing.Color.Cyan;
-            this.button8.Location = new System.Drawing.Point(697, 61);
-            this.button8.Name = "button8";
-            this.button8.Size = new System.Drawing.Size(91, 32);
-            this.button8.TabIndex = 19;
-            this.button8.Text = "Spirited";
-            this.button8.UseVisualStyleBackColor = false;
-            this.button8.Click += new System.EventHandler(this.button8_Click);
+            this.btnSpirited.BackColor = System.Drawing.SystemColors.ControlText;
+            this.btnSpirited.ForeColor = System.Drawing.Color.Cyan;
+            this.btnSpirited.Location = new System.Drawing.Point(697, 61);
+            this.btnSpirited.Name = "btnSpirited";
+            this.btnSpirited.Size = new System.Drawing.Size(91, 32);
+            this.btnSpirited.TabIndex = 19;
+            this.btnSpirited.Text = "Spirited";
+            this.btnSpirited.UseVisualStyleBackColor = false;
+            this.btnSpirited.Click += new System.EventHandler(this.btnSpirited_Click);
             // 
-            // button9
+            // btnFrozenOver
             // 
-            this.button9.BackColor = System.Drawing.SystemColors.ControlText;
-            this.button9.ForeColor = System.Drawing.Color.Cyan;
-            this.button9.Location = new System.Drawing.Point(697, 97);
-            this.button9.Name = "button9";
-            this.button9.Size = new System.Drawing.Size(91, 32);
-            this.button9.TabIndex = 20;
-            this.button9.Text = "Frozen over";
-            this.button9.UseVisualStyleBackColor = false;
-            this.button9.Click += new System.EventHandler(this.button9_Click);
+            this.btnFrozenOver.BackColor = System.Drawing.SystemColors.ControlText;
+            this.btnFrozenOver.ForeColor = System.Drawing.Color.Cyan;
+            this.btnFrozenOver.Location = new System.Drawing.Point(697, 97);
+            this.btnFrozenOver.Name = "btnFrozenOver";
+            this.btnFrozenOver.Size = new System.Drawing.Size(91, 32);
+            this.btnFrozenOver.TabIndex = 20;
+            this.btnFrozenOver.Text = "Frozen over";
+            this.btnFrozenOver.UseVisualStyleBackColor = false;
+            this.btnFrozenOver.Click += new System.EventHandler(this.btnFrozenOver_Click);
             // 
             // chkHaunt3
             // 
@@ -312,19 +312,19 @@ namespace MineNor
             this.chkHaunt3.TabIndex = 21;
             this.chkHaunt3.Text = "Haunting 3";
             this.chkHaunt3.UseVisualStyleBackColor = false;
-            this.chkHaunt3.CheckedChanged += new System.EventHandler(this.chkExtend_CheckedChanged);
+            this.chkHaunt3.CheckedChanged += new System.EventHandler(this.chkModifier_CheckedChanged);
             // 
-            // button7
+            // btnSpirited3
             // 
-            this.button7.BackColor = System.Drawing.SystemColors.ControlText;
-            this.button7.ForeColor = System.Drawing.Color.Cyan;
-            this.button7.Location = new System.Drawing.Point(697, 210);
-            this.button7.Name = "button7";
-            this.button7.Size = new System.Drawing.Size(91, 32);
-            this.button7.TabIndex = 31;
-            this.button7.Text = "Spirited 3";
-            this.button7.UseVisualStyleBackColor = false;
-            this.button7.Click += new System.EventHandler(this.button7_Click);
+            this.btnSpirited3.BackColor = System.Drawing.SystemColors.ControlText;
+            this.btnSpirited3.ForeColor = System.Drawing.Color.Cyan;
+            this.btnSpirited3.Location = new System.Drawing.Point(697, 210);
+            this.btnSpirited3.Name = "btnSpirited3";
+            this.btnSpirited3.Size = new System.Drawing.Size(91, 32);
+            this.btnSpirited3.TabIndex = 31;
+            this.btnSpirited3.Text = "Spirited 3";
+            this.btnSpirited3.UseVisualStyleBackColor = false;
+            this.btnSpirited3.Click += new System.EventHandler(this.btnSpirited3_Click);
             // 
             // chkTor
             // 
@@ -337,19 +337,19 @@ namespace MineNor
             this.chkTor.TabIndex = 32;
             this.chkTor.Text = "Torment";
             this.chkTor.UseVisualStyleBackColor = false;
-            this.chkTor.CheckedChanged += new System.EventHandler(this.chkExtend_CheckedChanged);
+            this.chkTor.CheckedChanged += new System.EventHandler(this.chkModifier_CheckedChanged);
             // 
-            // button10
+            // btnIcyStare
             // 
-            this.button10.BackColor = System.Drawing.SystemColors.ControlText;
-            this.button10.ForeColor = System.Drawing.Color.Cyan;
-            this.button10.Location = new System.Drawing.Point(697, 326);
-            this.button10.Name = "button10";
-            this.button10.Size = new System.Drawing.Size(91, 32);
-            this.button10.TabIndex = 33;
-            this.button10.Text = "Icy stare";
-            this.button10.UseVisualStyleBackColor = false;
-            this.button10.Click += new System.EventHandler(this.button10_Click);
+            this.btnIcyStare.BackColor = System.Drawing.SystemColors.ControlText;
+            this.btnIcyStare.ForeColor = System.Drawing.Color.Cyan;
+            this.btnIcyStare.Location = new System.Drawing.Point(697, 326);
+            this.btnIcyStare.Name = "btnIcyStare";
+            this.btnIcyStare.Size = new System.Drawing.Size(91, 32);
+            this.btnIcyStare.TabIndex = 33;
+            this.btnIcyStare.Text = "Icy stare";
+            this.btnIcyStare.UseVisualStyleBackColor = false;
+            this.btnIcyStare.Click += new System.EventHandler(this.btnIcyStare_Click);
             // 
             // picEnd
             // 
@@ -368,20 +368,20 @@ namespace MineNor
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.SystemColors.ControlText;
             this.ClientSize = new System.Drawing.Size(800, 450);
-            this.Controls.Add(this.button10);
+            this.Controls.Add(this.btnIcyStare);
             this.Controls.Add(this.chkTor);
-            this.Controls.Add(this.button7);
+            this.Controls.Add(this.btnSpirited3);
             this.Controls.Add(this.chkHaunt3);
-            this.Controls.Add(this.button9);
-            this.Controls.Add(this.button8);
+            this.Controls.Add(this.btnFrozenOver);
+            this.Controls.Add(this.btnSpirited);
             this.Controls.Add(this.btnFirst);
-            this.Controls.Add(this.button6);
-            this.Controls.Add(this.button5);
-            this.Controls.Add(this.button4);
-            this.Controls.Add(this.button3);
+            this.Controls.Add(this.btnSpirited2);
+            this.Controls.Add(this.btnGhostStories);
+            this.Controls.Add(this.btnAngerIssues);
+            this.Controls.Add(this.btnLongHaul);
             this.Controls.Add(this.label1);
-            this.Controls.Add(this.button2);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btnMisfortune);
+            this.Controls.Add(this.btnStart);
             this.Controls.Add(this.btnBack);
             this.Controls.Add(this.chkAggro);
             this.Controls.Add(this.chkSlow);
@@ -416,20 +416,20 @@ namespace MineNor
         private System.Windows.Forms.CheckBox chkSlow;
         private System.Windows.Forms.CheckBox chkAggro;
         private System.Windows.Forms.Button btnBack;
-        private System.Windows.Forms.Button button1;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button btnStart;
+        private System.Windows.Forms.Button btnMisfortune;
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Button button3;
-        private System.Windows.Forms.Button button4;
-        private System.Windows.Forms.Button button5;
-        private System.Windows.Forms.Button button6;
+        private System.Windows.Forms.Button btnLongHaul;
+        private System.Windows.Forms.Button btnAngerIssues;
+        private System.Windows.Forms.Button btnGhostStories;
+        private System.Windows.Forms.Button btnSpirited2;
         private System.Windows.Forms.Button btnFirst;
         public System.Windows.Forms.CheckBox chkExtend;
-        private System.Windows.Forms.Button button8;
-        private System.Windows.Forms.Button button9;
+        private System.Windows.Forms.Button btnSpirited;
+        private System.Windows.Forms.Button btnFrozenOver;
         private System.Windows.Forms.CheckBox chkHaunt3;
-        private System.Windows.Forms.Button button7;
+        private System.Windows.Forms.Button btnSpirited3;
         private System.Windows.Forms.CheckBox chkTor;
-        private System.Windows.Forms.Button button10;
+        private System.Windows.Forms.Button btnIcyStare;
     }
 }

@@ -46,7 +46,7 @@ namespace MineNor
             lblDifficulty.Text = upperPunish.ToString();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnStart_Click(object sender, EventArgs e)
         {
             Prison newForm = new Prison();
             // Setting Owner before Show gives the new form a reference back to this one.
@@ -61,7 +61,7 @@ namespace MineNor
         /// Setting Checked in code raises CheckedChanged only when the value actually changes, so
         /// the presets below keep each Tag in step without touching it directly.
         /// </summary>
-        private void chkExtend_CheckedChanged(object sender, EventArgs e)
+        private void chkModifier_CheckedChanged(object sender, EventArgs e)
         {
             // All eight modifier checkboxes share this handler, so Tag mirrors Checked on each
             // one: "t" when checked, empty when not.
@@ -94,7 +94,7 @@ namespace MineNor
             chkTor.Checked = false;
         }
 
-        private void button8_Click(object sender, EventArgs e)
+        private void btnSpirited_Click(object sender, EventArgs e)
         {
             lblDifficulty.Text = "5";
             chkExtend.Checked = false;
@@ -107,7 +107,7 @@ namespace MineNor
             chkTor.Checked = false;
         }
 
-        private void button9_Click(object sender, EventArgs e)
+        private void btnFrozenOver_Click(object sender, EventArgs e)
         {
             lblDifficulty.Text = "9";
             chkExtend.Checked = false;
@@ -120,7 +120,7 @@ namespace MineNor
             chkTor.Checked = false;
         }
 
-        private void button6_Click(object sender, EventArgs e)
+        private void btnSpirited2_Click(object sender, EventArgs e)
         {
             lblDifficulty.Text = "6";
             chkExtend.Checked = false;
@@ -133,7 +133,7 @@ namespace MineNor
             chkTor.Checked = false;
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void btnAngerIssues_Click(object sender, EventArgs e)
         {
             lblDifficulty.Text = "12";
             chkExtend.Checked = false;
@@ -146,7 +146,7 @@ namespace MineNor
             chkTor.Checked = false;
         }
 
-        private void button7_Click(object sender, EventArgs e)
+        private void btnSpirited3_Click(object sender, EventArgs e)
         {
             lblDifficulty.Text = "14";
             chkExtend.Checked = false;
@@ -159,7 +159,7 @@ namespace MineNor
             chkTor.Checked = false;
         }
 
-        private void button5_Click(object sender, EventArgs e)
+        private void btnGhostStories_Click(object sender, EventArgs e)
         {
             lblDifficulty.Text = "10";
             chkExtend.Checked = false;
@@ -172,7 +172,7 @@ namespace MineNor
             chkTor.Checked = true;
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void btnLongHaul_Click(object sender, EventArgs e)
         {
             lblDifficulty.Text = "18";
             chkExtend.Checked = true;
@@ -188,7 +188,7 @@ namespace MineNor
         /// <summary>
         /// This is the maximum preset: difficulty 20 with every modifier on.
         /// </summary>
-        private void button2_Click(object sender, EventArgs e)
+        private void btnMisfortune_Click(object sender, EventArgs e)
         {
             lblDifficulty.Text = "20";
             chkExtend.Checked = true;
@@ -201,7 +201,7 @@ namespace MineNor
             chkTor.Checked = true;
         }
 
-        private void button10_Click(object sender, EventArgs e)
+        private void btnIcyStare_Click(object sender, EventArgs e)
         {
             lblDifficulty.Text = "15";
             chkExtend.Checked = false;

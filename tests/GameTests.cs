@@ -63,7 +63,7 @@ namespace MineNor.Tests
 
         static Prison Start(Punishment setup)
         {
-            Click(setup, "button1");
+            Click(setup, "btnStart");
             return Opened<Prison>();
         }
 
@@ -154,15 +154,15 @@ namespace MineNor.Tests
         // Job 4: the boxes are listed in the order of Boxes, 1 for ticked.
         [Theory]
         [InlineData("btnFirst", "4", "00000000")]
-        [InlineData("button8", "5", "01000000")]
-        [InlineData("button9", "9", "00100000")]
-        [InlineData("button6", "6", "00011000")]
-        [InlineData("button4", "12", "00010100")]
-        [InlineData("button7", "14", "00000010")]
-        [InlineData("button5", "10", "01001011")]
-        [InlineData("button3", "18", "10000000")]
-        [InlineData("button2", "20", "11111111")]
-        [InlineData("button10", "15", "00110010")]
+        [InlineData("btnSpirited", "5", "01000000")]
+        [InlineData("btnFrozenOver", "9", "00100000")]
+        [InlineData("btnSpirited2", "6", "00011000")]
+        [InlineData("btnAngerIssues", "12", "00010100")]
+        [InlineData("btnSpirited3", "14", "00000010")]
+        [InlineData("btnGhostStories", "10", "01001011")]
+        [InlineData("btnLongHaul", "18", "10000000")]
+        [InlineData("btnMisfortune", "20", "11111111")]
+        [InlineData("btnIcyStare", "15", "00110010")]
         public void PickAChallenge(string preset, string difficulty, string ticked)
         {
             Punishment setup = OpenSetup();
@@ -198,7 +198,7 @@ namespace MineNor.Tests
         public void StartANight()
         {
             Punishment setup = OpenSetup();
-            Click(setup, "button2");
+            Click(setup, "btnMisfortune");
 
             Prison prison = Start(setup);
 
@@ -284,7 +284,7 @@ namespace MineNor.Tests
         public void SurviveTheNight()
         {
             Punishment setup = OpenSetup();
-            Click(setup, "button2");
+            Click(setup, "btnMisfortune");
             Prison prison = Start(setup);
 
             for (int cycle = 0; cycle < 7; cycle++)
