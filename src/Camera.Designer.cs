@@ -370,7 +370,7 @@ namespace MineNor
                     tmrColor.Start();
                 }
                 _prison.tmrScan.Enabled = true;
-                Prison.ScanReady = false; ;
+                Prison.ScanReady = false;
             }
         }
 

@@ -138,8 +138,7 @@ namespace MineNor
                     {
                         Random r = new Random();
                         // Starts the second threat at a random position 1..6 on its ring.
-                        int s = r.Next(1, 7);
-                        LoS2 = s;
+                        LoS2 = r.Next(1, 7);
                         tmrSpirit2.Start();
                         nightScore += 1000;
                     }
@@ -269,8 +268,7 @@ namespace MineNor
                 tmrS1Attack.Stop();
                 tmrWinEnd.Stop();
 
-               Win n1 = new Win();
-                n1.Show();
+                new Win().Show();
                 tmrEnd.Start();
             }
         }
@@ -490,8 +488,7 @@ namespace MineNor
                     {
                         Random r = new Random();
                         // Repelled by the closed door, it returns to a random state 1..3.
-                        int mov1 = r.Next(1, 4);
-                        LoE = mov1;
+                        LoE = r.Next(1, 4);
                     }
                 }
                 else if (LoE == 10)
@@ -506,8 +503,7 @@ namespace MineNor
                     else if (Ldoor == true)
                     {
                         Random r = new Random();
-                        int mov1 = r.Next(1, 4);
-                        LoE = mov1;
+                        LoE = r.Next(1, 4);
                     }
                 }
                 else if (LoE == 12)
@@ -536,8 +532,7 @@ namespace MineNor
                     else if (Vent == true)
                     {
                         Random r = new Random();
-                        int mov1 = r.Next(1, 7);
-                        LoE = mov1;
+                        LoE = r.Next(1, 7);
                     }
                 }
             }
@@ -546,8 +541,7 @@ namespace MineNor
         {
             Random r = new Random();
             // Next returns 1..20 here, and MovementAi acts only if this is at most EndAi.
-            int check = r.Next(1, 21); 
-            MovementAi(check);
+            MovementAi(r.Next(1, 21));
         }
         private void tmrWinBreak_Tick(object sender, EventArgs e)
         {
@@ -585,8 +579,7 @@ namespace MineNor
             if (LoE == 11 && WindowHealth == 0)
             {
                 Random r = new Random();
-                int fin = r.Next(1, 4);
-                LoE = fin;
+                LoE = r.Next(1, 4);
                 picWindow.Image = MineNor.Properties.Resources.pixil_frame_0__42_;
                 // Cleared in time, so the broken window no longer ends the night.
                 tmrWinEnd.Stop();
@@ -603,8 +596,7 @@ namespace MineNor
         private void tmrSpirit1_Tick(object sender, EventArgs e)
         {
             Random r = new Random();
-            int check = r.Next(1, 3);
-            LoS1 = check;
+            LoS1 = r.Next(1, 3);
             picwarning.Visible = true;
             tmrS1Attack.Start();
             tmrSpirit1.Stop();
@@ -691,11 +683,10 @@ namespace MineNor
         private void tmrSpirit3_Tick(object sender, EventArgs e)
         {
             Random r = new Random();
-            int check = r.Next(2, 4);
 
             if(LoS3 == 1)
             {
-                LoS3 = check;
+                LoS3 = r.Next(2, 4);
             }
             else if(LoS3 == 2)
             { 
