@@ -44,7 +44,7 @@ namespace MineNor
         }
 
         /// <summary>
-        /// Location numbers differ from the channel number: the exit figure and Spirit3 are at 5,
+        /// Location numbers differ from the channel number: the main threat and Spirit3 are at 5,
         /// Spirit2 at 4. The tick must test the same values.
         /// </summary>
         private void Channel4_Load(object sender, EventArgs e)

@@ -12,7 +12,7 @@ namespace MineNor
         }
 
         /// <summary>
-        /// Only the exit figure at location 6 and Spirit2 at location 5 are checked, because this
+        /// Only the main threat at location 6 and Spirit2 at location 5 are checked, because this
         /// camera has no Spirit3 picture.
         /// </summary>
         private void Channel5_Load(object sender, EventArgs e)

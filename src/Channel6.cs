@@ -12,7 +12,7 @@ namespace MineNor
         }
 
         /// <summary>
-        /// Here the exit figure and Spirit3 share location 4 while Spirit2 uses 6, and the tick
+        /// Here the main threat and Spirit3 share location 4 while Spirit2 uses 6, and the tick
         /// must test the same values.
         /// </summary>
         private void Channel6_Load(object sender, EventArgs e)

@@ -33,7 +33,7 @@ namespace MineNor
         }
 
         /// <summary>
-        /// The exit figure and Spirit3 both use location 7, so keep these checks in step with Load.
+        /// The main threat and Spirit3 both use location 7, so keep these checks in step with Load.
         /// </summary>
         private void tmrUpdate_Tick(object sender, EventArgs e)
         {

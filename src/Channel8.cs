@@ -11,7 +11,7 @@ namespace MineNor
         }
 
         /// <summary>
-        /// The left-side camera: the exit figure and Spirit3 at location 8, Spirit1 at the left
+        /// The left-side camera: the main threat and Spirit3 at location 8, Spirit1 at the left
         /// door (1). Like Channel7 it has no leave timer.
         /// </summary>
         private void Channel8_Load(object sender, EventArgs e)
