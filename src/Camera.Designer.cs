@@ -238,11 +238,11 @@ namespace MineNor
         private System.ComponentModel.IContainer components = null;
 
         #region Code
-        public Camera(Prison mainform)
+        public Camera(Prison prison)
         {
             InitializeComponent();
             
-            _prison = mainform;
+            _prison = prison;
         }        
         private void btnClose_Click(object sender, EventArgs e)
         {
