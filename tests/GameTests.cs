@@ -95,7 +95,6 @@ namespace MineNor.Tests
             }
         }
 
-        // Job 1
         [Fact]
         public void StartTheGame()
         {
@@ -107,7 +106,6 @@ namespace MineNor.Tests
             Assert.Same(main, Opened<Punishment>().Owner);
         }
 
-        // Job 2
         [Fact]
         public void SetTheDifficulty()
         {
@@ -136,7 +134,6 @@ namespace MineNor.Tests
             Assert.Equal("20", difficulty.Text);
         }
 
-        // Job 3
         [Fact]
         public void PickModifiers()
         {
@@ -151,7 +148,7 @@ namespace MineNor.Tests
             }
         }
 
-        // Job 4: the boxes are listed in the order of Boxes, 1 for ticked.
+        // The boxes are listed in the order of Boxes, 1 for ticked.
         [Theory]
         [InlineData("btnFirst", "4", "00000000")]
         [InlineData("btnSpirited", "5", "01000000")]
@@ -180,7 +177,6 @@ namespace MineNor.Tests
             }
         }
 
-        // Job 5
         [Fact]
         public void GoBack()
         {
@@ -193,7 +189,6 @@ namespace MineNor.Tests
             Assert.True(main.Visible);
         }
 
-        // Job 6
         [Fact]
         public void StartANight()
         {
@@ -233,7 +228,6 @@ namespace MineNor.Tests
             Assert.Equal(0, Prison.nightScore);
         }
 
-        // Job 7
         [Fact]
         public void DoorsAndVent()
         {
@@ -256,7 +250,7 @@ namespace MineNor.Tests
             Assert.Equal("98%", Find<Label>(prison, "lblPower").Text);
         }
 
-        // Job 8: with both doors and the vent closed, 700 a second empties 100000 on the 143rd.
+        // With both doors and the vent closed, 700 a second empties 100000 on the 143rd.
         [Fact]
         public void RunOutOfPower()
         {
@@ -279,7 +273,6 @@ namespace MineNor.Tests
             Assert.True(prison.IsDisposed);
         }
 
-        // Job 9
         [Fact]
         public void SurviveTheNight()
         {
@@ -301,7 +294,7 @@ namespace MineNor.Tests
             Assert.True(prison.IsDisposed);
         }
 
-        // Job 10: at difficulty 20 every roll moves the threat.
+        // At difficulty 20 every roll moves the threat.
         [Fact]
         public void TheMainThreat()
         {
@@ -403,7 +396,6 @@ namespace MineNor.Tests
             }
         }
 
-        // Job 11
         [Fact]
         public void Heat()
         {
@@ -438,7 +430,6 @@ namespace MineNor.Tests
             Assert.Equal(cooling ? 7 : 52, seconds);
         }
 
-        // Job 12
         [Fact]
         public void SpiritOne()
         {
@@ -473,7 +464,6 @@ namespace MineNor.Tests
             Assert.True(Lost());
         }
 
-        // Job 13
         [Fact]
         public void SpiritTwo()
         {
@@ -504,7 +494,6 @@ namespace MineNor.Tests
             Assert.Contains(Prison.LoS2, new[] { one, other });
         }
 
-        // Job 14
         [Fact]
         public void SpiritThree()
         {
@@ -541,7 +530,6 @@ namespace MineNor.Tests
             Assert.True(Lost());
         }
 
-        // Job 15
         [Theory]
         [InlineData("picLeftDoor", "tmrLDoorreset", 10, 0)]
         [InlineData("picLeftDoor", "tmrLDoorreset", 1, 8)]
@@ -565,7 +553,7 @@ namespace MineNor.Tests
             Assert.Equal(Color.Black, door.BackColor);
         }
 
-        // Job 16: the places each channel shows, 0 where it has no such picture.
+        // The places each channel shows, 0 where it has no such picture.
         [Theory]
         [InlineData(1, 2, 0, 1, 2)]
         [InlineData(2, 1, 0, 2, 1)]
@@ -602,7 +590,6 @@ namespace MineNor.Tests
             Assert.True(camera.IsDisposed);
         }
 
-        // Job 17
         [Fact]
         public void Scan()
         {
@@ -670,7 +657,6 @@ namespace MineNor.Tests
             Assert.Equal(Color.Coral, camera.Controls.Find(place, true).Single().BackColor);
         }
 
-        // Job 18
         [Fact]
         public void PlayAgain()
         {
